@@ -23,8 +23,9 @@ namespace GarvaVan.Tests
 
             foreach (var (body, reach) in reaches)
             {
-                Assert.NotNull(Body(body).GetComponent<InteractionDriver>());
-                Assert.Equal((body, reach), (body, Body(body).GetComponent<Interactor>().maxInteractionDistance));
+                var prefab = Body(body);
+                Assert.NotNull(prefab.GetComponent<InteractionDriver>());
+                Assert.Equal((body, reach), (body, prefab.GetComponent<Interactor>().maxInteractionDistance));
             }
         }
 
