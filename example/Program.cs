@@ -23,6 +23,6 @@ foreach (var type in pluginAssembly.GetTypes())
 
 foreach (var name in args)
 {
-    var interactor = Resources.Load<GameObject>("prefabs/characterbodies/" + name).GetComponent<Interactor>();
+    var interactor = Resources.Load<GameObject>("prefabs/characterbodies/" + name)?.GetComponent<Interactor>();
     Console.WriteLine(interactor ? $"{name}: maxInteractionDistance {interactor.maxInteractionDistance}" : $"{name}: no Interactor");
 }
