@@ -120,33 +120,33 @@ namespace GarvaVan
                 
             }
             {
-                GameObject Clay = Resources.Load<GameObject>("prefabs/characterbodies/ClayBossBody");
-                InteractionDriver idClay = Clay.GetComponent<InteractionDriver>();
-                if (!idClay)
+                GameObject ClayBoss = Resources.Load<GameObject>("prefabs/characterbodies/ClayBossBody");
+                InteractionDriver idClayBoss = ClayBoss.GetComponent<InteractionDriver>();
+                if (!idClayBoss)
                 {
-                    idClay = Clay.AddComponent<InteractionDriver>();
+                    idClayBoss = ClayBoss.AddComponent<InteractionDriver>();
                 }
-                Interactor ClayInteractor = Clay.GetComponent<Interactor>();
-                if (!ClayInteractor)
+                Interactor ClayBossInteractor = ClayBoss.GetComponent<Interactor>();
+                if (!ClayBossInteractor)
                 {
-                    ClayInteractor = Clay.AddComponent<Interactor>();
+                    ClayBossInteractor = ClayBoss.AddComponent<Interactor>();
                 }
-                ClayInteractor.maxInteractionDistance = GroundMegaScale;
+                ClayBossInteractor.maxInteractionDistance = GroundMegaScale;
                 
             }
             {
-                GameObject Bruiser = Resources.Load<GameObject>("prefabs/characterbodies/ClayBruiserBody");
-                InteractionDriver idBruiser = Bruiser.GetComponent<InteractionDriver>();
-                if (!idBruiser)
+                GameObject ClayBruiser = Resources.Load<GameObject>("prefabs/characterbodies/ClayBruiserBody");
+                InteractionDriver idClayBruiser = ClayBruiser.GetComponent<InteractionDriver>();
+                if (!idClayBruiser)
                 {
-                    idBruiser = Bruiser.AddComponent<InteractionDriver>();
+                    idClayBruiser = ClayBruiser.AddComponent<InteractionDriver>();
                 }
-                Interactor BruiserInteractor = Bruiser.GetComponent<Interactor>();
-                if (!BruiserInteractor)
+                Interactor ClayBruiserInteractor = ClayBruiser.GetComponent<Interactor>();
+                if (!ClayBruiserInteractor)
                 {
-                    BruiserInteractor = Bruiser.AddComponent<Interactor>();
+                    ClayBruiserInteractor = ClayBruiser.AddComponent<Interactor>();
                 }
-                BruiserInteractor.maxInteractionDistance = GroundMediumScale;
+                ClayBruiserInteractor.maxInteractionDistance = GroundMediumScale;
                 
             }
             {
